@@ -30,8 +30,7 @@ namespace SharedResources.Properties {
         public static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("SharedResources.Properties.Resources", typeof(Resources).Assembly);
-                    resourceMan = temp;
+                    resourceMan = new global::System.Resources.ResourceManager("SharedResources.Properties.Resources", typeof(Resources).Assembly);
                 }
                 return resourceMan;
             }
@@ -294,8 +293,7 @@ namespace SharedResources.Properties {
         /// </summary>
         public static System.Drawing.Bitmap warning_icon {
             get {
-                object obj = ResourceManager.GetObject("warning_icon", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("warning_icon", resourceCulture)));
             }
         }
 
